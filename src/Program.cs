@@ -33,6 +33,8 @@ namespace EditTwitter
             Application.EnableVisualStyles();
             AppState.mainForm = new FormMain();
             Application.Run(AppState.mainForm);
+            // 終了前にプールの接続を切ります
+            FbConnection.ClearAllPools();
         }
 
         /// <summary>
