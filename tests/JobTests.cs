@@ -81,7 +81,7 @@ namespace EditTwitter.Tests
         {
             using (FormMain form = new FormMain())
             {
-                form.Show();
+                Assert.Empty(WindowsClosedDuring(form.Show));
                 DataGridView grid = Grid(form);
                 Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal("こんばんは", grid.Rows[1].Cells["cell_tweetNaiyou"].Value);
@@ -94,7 +94,7 @@ namespace EditTwitter.Tests
         {
             using (FormMain form = new FormMain())
             {
-                form.Show();
+                Assert.Empty(WindowsClosedDuring(form.Show));
                 Grid(form).Rows[0].Cells["cell_IineCount"].Value = 42;
                 ((Button)form.Controls["button_Save"]).PerformClick();
             }
