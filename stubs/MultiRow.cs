@@ -155,36 +155,21 @@ namespace GrapeCity.Win.MultiRow
     {
         public NamedCellStyle(string name)
         {
-            this.Name = name;
         }
-
-        public string Name { get; }
     }
 
     public class NamedCellStyleDictionaryEntry
     {
         public NamedCellStyleDictionaryEntry(string name, CellStyle style)
         {
-            this.Name = name;
-            this.Style = style;
         }
-
-        public string Name { get; }
-        public CellStyle Style { get; }
     }
 
     public class GradientEffect
     {
         public GradientEffect(Color[] colors, GradientStyle style, GradientDirection direction)
         {
-            this.Colors = colors;
-            this.Style = style;
-            this.Direction = direction;
         }
-
-        public Color[] Colors { get; }
-        public GradientStyle Style { get; }
-        public GradientDirection Direction { get; }
     }
 
     public class Border
@@ -196,12 +181,7 @@ namespace GrapeCity.Win.MultiRow
     {
         public Line(LineStyle style, Color color)
         {
-            this.Style = style;
-            this.Color = color;
         }
-
-        public LineStyle Style { get; }
-        public Color Color { get; }
     }
 
     public enum LineStyle { Thin }
