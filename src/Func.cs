@@ -153,8 +153,9 @@ namespace EditTwitter
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    ErrorNotifier.Message("Updateでエラー発生" + "\n\n" + ex.ToString(), MessageKind.Stop);
                 }
                 finally
                 {

@@ -149,6 +149,11 @@ namespace EditTwitter.Tests
             Assert.Equal(AppState.productName, WindowsClosedDuring(() => Func.Commit(AppState.conString, "UPDATE tweetTable SET IINECOUNT = 0, TWEETID = 3")).Single());
             Assert.Equal(new object[] { 10, 2 }, Query(AppState.conString, "SELECT IINECOUNT FROM tweetTable ORDER BY TWEETID").Rows.Cast<DataRow>().Select(r => r[0]));
 
+            DataTable tweets = Query(AppState.conString, "SELECT * FROM tweetTable");
+            tweets.Rows[1]["USERNAME"] = "jiro";
+            string lostDatabase = Func.GetConnectionString(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fdb"));
+            Assert.Equal(AppState.productName, WindowsClosedDuring(() => Func.Update(lostDatabase, "SELECT * FROM tweetTable", tweets)).Single());
+
             Assert.Equal(AppState.productName, WindowsClosedDuring(() => Func.DataInputImage(new string('あ', 101), false, new byte[] { 1 })).Single());
             Assert.Empty(Query(AppState.conString, "SELECT * FROM xTable").Rows);
         }
