@@ -20,6 +20,7 @@ namespace EditTwitter
         public static string bkFolder = "";
         public static string serverIP;
         public static string serverAddress;
+        public static string password;
         /// <summary>
         /// Tells which connection form is used, embedded or networked.
         /// </summary>

@@ -36,7 +36,7 @@ namespace EditTwitter
             // 接続ユーザー名を指定します
             cs.UserID = "SYSDBA";
             // 上記ユーザーのパスワードを指定します
-            cs.Password = "masterkey";
+            cs.Password = AppState.password;
             // 上記DBファイルの種類を指定します。
             cs.ServerType = FbServerType.Default;
             // 接続文字列を返します。
@@ -61,7 +61,7 @@ namespace EditTwitter
             // 接続ユーザー名を指定します
             cs.UserID = "SYSDBA";
             // 上記ユーザーのパスワードを指定します
-            cs.Password = "masterkey";
+            cs.Password = AppState.password;
             // 上記DBファイルの種類を指定します。
             cs.ServerType = FbServerType.Embedded;
             // FBClientライブラリを指定します

@@ -18,6 +18,7 @@ namespace EditTwitter
             AppState.dbPath = ConfigurationManager.AppSettings["dbPath"];
             AppState.serverIP = ConfigurationManager.AppSettings["serverIP"];
             AppState.serverAddress = ConfigurationManager.AppSettings["serverAddress"];
+            AppState.password = ConfigurationManager.AppSettings["password"];
             if (AppState.isEmbedded)
             {
                 AppState.conString = Func.GetConnectionString(AppState.dbPath);

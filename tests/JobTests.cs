@@ -15,6 +15,7 @@ namespace EditTwitter.Tests
     {
         public JobTests()
         {
+            AppState.password = Setting("password");
             AppState.conString = Func.GetConnectionString(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fdb"));
             Assert.Empty(WindowsClosedDuring(() =>
             {
